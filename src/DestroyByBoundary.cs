@@ -1,0 +1,13 @@
+using UnityEngine;
+
+/// <summary>
+/// Any collider leaving this 3D trigger destroys the object and costs one life, whatever its tag.
+/// </summary>
+public class DestroyByBoundary : MonoBehaviour
+{
+	private void OnTriggerExit(Collider other)
+	{
+		Object.Destroy(base.gameObject);
+		Object.FindObjectOfType<admob2>().Live--;
+	}
+}

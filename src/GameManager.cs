@@ -1,0 +1,65 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+
+public class GameManager : MonoBehaviour
+{
+	public GameObject[] objects;
+	private float lastCreated;
+	public Text scoreLabel;
+
+	/// <summary>
+	/// Static, so the value survives scene loads and Start shows the previous count.
+	/// </summary>
+	public static int score;
+	private float speed;
+
+	public int Score
+	{
+		get
+		{
+			return score;
+		}
+		set
+		{
+			score = value;
+			scoreLabel.text = string.Empty + Score.ToString();
+		}
+	}
+
+	private void Start()
+	{
+		scoreLabel.text = string.Empty + score.ToString();
+		lastCreated = Time.time;
+		speed = 2.5f;
+		Invoke("CreateObjects", 0.5f);
+		// Invoke runs on scaled time, so CreateObjects waits until timeScale is raised above zero
+		// again.
+		Time.timeScale = 0;
+	}
+
+	public void aktifBladeGroupPanelDanPanelPanel()
+	{
+	}
+
+	private void Update()
+	{
+
+	}
+
+	public void menu()
+	{
+		FindObjectOfType<admob2>().ScreenName.text = "Ganti Nama Scene";
+		
+		SceneManager.LoadScene("menu"); //for change scene 
+		Time.timeScale = 1; //for return time to start
+	}
+
+	public void menuEN()
+	{
+		FindObjectOfType<admob2>().ScreenName.text = "Ganti Nama Scene";
+		
+		SceneManager.LoadScene("menuEN"); //for change scene 
+		Time.timeScale = 1; //for return time to start
+	}
+}

@@ -1,0 +1,26 @@
+using UnityEngine;
+
+public class movespawner2 : MonoBehaviour
+{
+    public Material[] mats;
+    // Start is called before the first frame update
+    void Start()
+    {
+        randomizeLocation();
+        randomMat();
+    }
+
+    void randomizeLocation()
+    {
+        // Equal bounds return the minimum, so y is always -4; x runs -8 to 7 because the max is
+        // exclusive.
+        int rand = Random.Range(-4, -4);
+        int randx = Random.Range(-8, 8);
+        gameObject.transform.position = new Vector3(randx, rand);
+
+    }
+    void randomMat()
+    {
+        int rand = Random.Range(0, 7);
+    }
+}
