@@ -38,8 +38,23 @@ public class GameManager : MonoBehaviour
 		Time.timeScale = 0;
 	}
 
+	/// <summary>
+	/// Invoked by name from Start: creates one of objects at random, then invokes itself again
+	/// after speed seconds of scaled time, so it waits while the level is paused.
+	/// </summary>
+	private void CreateObjects()
+	{
+		Instantiate(objects[Random.Range(0, objects.Length)]);
+		lastCreated = Time.time;
+		Invoke("CreateObjects", speed);
+	}
+
+	/// <summary>
+	/// The start button: the level runs from here (its panels are shown by the button itself).
+	/// </summary>
 	public void aktifBladeGroupPanelDanPanelPanel()
 	{
+		Time.timeScale = 1;
 	}
 
 	private void Update()
