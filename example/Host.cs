@@ -3,6 +3,7 @@
 // boundary that every crab falls onto.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -73,6 +74,11 @@ public static class Host
             Pieces.Add(piece.name);
             piece.SendMessage("OnCollisionEnter2D", boundary);
         }
+    }
+
+    public static int MacaroniCut()
+    {
+        return Pieces.Count(p => p.StartsWith("makaroni", StringComparison.OrdinalIgnoreCase));
     }
 
     public static string Label(string name)

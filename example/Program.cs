@@ -22,7 +22,10 @@ while (Time.timeScale != 0 && frame < 40000)
         Report();
     }
 }
-Report();
+if (frame % 5000 != 0)
+{
+    Report();
+}
 Console.WriteLine(Time.timeScale != 0 ? "time still runs after " + frame + " frames"
     : GameObject.Find("gameoverpanel") != null ? "game-over panel shown" : "PanelPindahLevel shown");
 return 0;
@@ -30,5 +33,5 @@ return 0;
 void Report()
 {
     Console.WriteLine("frame " + frame + ": tick " + Host.Label("sec") + ", score " + Host.Label("score")
-        + ", lives " + Host.Label("lives") + ", pieces created " + Host.Pieces.Count);
+        + ", lives " + Host.Label("lives") + ", pieces created " + Host.Pieces.Count + " (macaroni cut " + Host.MacaroniCut() + ")");
 }

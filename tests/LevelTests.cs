@@ -12,11 +12,6 @@ using Object = UnityEngine.Object;
 /// </summary>
 public class LevelTests : EngineTest
 {
-    private static int MacaroniCut()
-    {
-        return Host.Pieces.Count(p => p.StartsWith("makaroni", StringComparison.OrdinalIgnoreCase));
-    }
-
     [Theory]
     [InlineData("Level1", "37000", false)]
     [InlineData("Level2", "37200", true)]
@@ -38,7 +33,7 @@ public class LevelTests : EngineTest
         Assert.NotNull(GameObject.Find("PanelPindahLevel"));
         Assert.Equal("Ganti Nama Scene", Host.Label("screenName"));
         Assert.Contains(Host.Pieces, p => p.StartsWith("Kepiting"));
-        Assert.Equal((5 * MacaroniCut()).ToString(), Host.Label("score"));
+        Assert.Equal((5 * Host.MacaroniCut()).ToString(), Host.Label("score"));
     }
 
     [Fact]
