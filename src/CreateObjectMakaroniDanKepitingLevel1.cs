@@ -159,11 +159,9 @@ public class CreateObjectMakaroniDanKepitingLevel1 : MonoBehaviour
     }
 
     /// <summary>
-    /// Per100time rises by deltaTime * 200, so it reaches 1 after 1/200 s (5 ms) of game time. At
-    /// 60 fps one frame adds about 3.33, so _sectime goes up by exactly 1 per frame whenever a
-    /// frame is longer than 5 ms. It counts frames, not seconds. For example, at 60 fps the final
-    /// tick of 37000 arrives after about 617 s, a little over ten minutes, and at 30 fps after
-    /// about twice that.
+    /// Per100time rises by deltaTime * 200, so it reaches 1 after 1/200 s (5 ms) of game time.
+    /// _sectime goes up by 1 for each whole 5 ms, carrying the rest to the next frame, so it
+    /// counts game time at any frame rate: the final tick of 37000 arrives after 185 s.
     /// </summary>
     void Update()
     {
@@ -173,7 +171,9 @@ public class CreateObjectMakaroniDanKepitingLevel1 : MonoBehaviour
         // The N2 format shows two decimals, but with a 5 ms threshold the value is usually past 1
         // after one frame, so the label is overwritten with "0" in the same Update.
         per100time.text = _per100time.ToString("N2");
-        if (_per100time >= 1)
+        // One pass per tick, so at 60 fps a frame runs 3 or 4 of them; the passes stop when
+        // the last tick stops time.
+        while (_per100time >= 1 && Time.timeScale != 0)
         {
             // _sectime starts at 0 and only grows by whole steps of 1, so it stays an exact
             // integer in float far beyond 37000. That is what makes the == checks below hit their
@@ -182,20 +182,17 @@ public class CreateObjectMakaroniDanKepitingLevel1 : MonoBehaviour
             // CeilToInt leaves a whole-number float unchanged, so the label shows the tick count
             // itself, for example 1750.
             sec.text = Mathf.CeilToInt(_sectime).ToString();
-            // Resetting to 0 rather than subtracting 1 drops the overflow, so one frame never
-            // advances _sectime by more than 1. This keeps every tick value in the schedule below
-            // reachable.
+            // Subtracting 1 keeps the overflow for the next tick, and the checks below run once
+            // for every tick value, so every tick in the schedule is reached once.
             per100time.text = "0";
-            _per100time = 0;
-        }
+            _per100time -= 1;
 
-        // Each check fires on every Update in which _sectime holds that value. If frames are
-        // shorter than 5 ms, _sectime can stay on one value for several frames, and that batch is
-        // spawned once per such frame.
+        // Each check fires in the one pass in which _sectime reaches that value. A frame shorter
+        // than 5 ms adds no tick and runs no check.
         if (_sectime == 100)
         {
-            // The schedule is tick-based, so changing the 200 multiplier above or the frame rate
-            // moves every batch in real time by the same factor.
+            // The schedule is tick-based, so changing the 200 multiplier above moves every batch in
+            // real time by the same factor.
             CreateMakaroniDiemObj3();
         }
         if (_sectime == 900)
@@ -408,8 +405,8 @@ public class CreateObjectMakaroniDanKepitingLevel1 : MonoBehaviour
             CreateKepitingDiemObj3();
         }
 
-        // From here the gaps between batches shrink from about 900 ticks down to 100. At 60 fps a
-        // gap of 100 ticks is about 1.7 s between drops.
+        // From here the gaps between batches shrink from about 900 ticks down to 100. A gap of 100
+        // ticks is 0.5 s between drops.
         if (_sectime == 22500f)
         {
             CreateMakaroniDiemObj2();
@@ -806,9 +803,9 @@ public class CreateObjectMakaroniDanKepitingLevel1 : MonoBehaviour
 
 
         }
-        // Setting timeScale to 0 makes deltaTime 0, so _per100time stops growing and _sectime
-        // stays at 37000. Update keeps running while paused, so this block runs again every frame.
-        // timeScale is global and stays 0 until something else sets it back.
+        // Setting timeScale to 0 ends the tick passes and makes deltaTime 0, so _per100time stops
+        // growing and _sectime stays at 37000. timeScale is global and stays 0 until something
+        // else sets it back.
         if (_sectime == 37000f)
         {
             // This requires an admob2 instance in the loaded scene; with none, FindObjectOfType
@@ -817,6 +814,7 @@ public class CreateObjectMakaroniDanKepitingLevel1 : MonoBehaviour
             PanelPindahLevel.SetActive(true);
             Time.timeScale = 0;
 
+        }
         }
     }
 

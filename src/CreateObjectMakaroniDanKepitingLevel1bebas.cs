@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// Spawns the waves for this level on a frame-driven counter. Every wave is a fixed list of prefab
+/// Spawns the waves for this level on a game-time counter. Every wave is a fixed list of prefab
 /// spawns keyed to one counter value. All pieces start at this object's position and are scattered
 /// by an explosion force from that same point.
 /// </summary>
@@ -166,15 +166,14 @@ public class CreateObjectMakaroniDanKepitingLevel1bebas : MonoBehaviour
     void Update()
     {
         // The counter gains 200 per second of frame time, so at 60 fps one frame adds about 0.0167
-        // × 200 ≈ 3.33. That crosses the threshold below in a single frame, which makes the
-        // counter step once per frame rather than once per real second.
+        // × 200 ≈ 3.33, which the loop below turns into 3 steps and carries the rest.
         _per100time += Time.deltaTime * 200;
         // N2 shows two decimals in the current culture's number format.
         per100time.text = _per100time.ToString("N2");
 
-        // The overshoot is dropped, not carried over: 3.33 resets to 0, not to 2.33. _sectime
-        // therefore rises by at most 1 per frame, whatever the frame time.
-        if (_per100time >= 1f)
+        // The overshoot is carried over: 3.33 leaves 2.33, then 1.33, then 0.33. _sectime
+        // therefore rises by 1 for each 5 ms of game time, whatever the frame time.
+        while (_per100time >= 1f)
         {
             // _sectime starts at 0 and only ever rises by exactly 1, so it holds whole numbers
             // that a float represents exactly up to 16,777,216. That is what lets the == checks
@@ -185,11 +184,10 @@ public class CreateObjectMakaroniDanKepitingLevel1bebas : MonoBehaviour
             // Clears the sub-step display on the same frame the counter steps, so it restarts at
             // zero.
             per100time.text = "0";
-            _per100time = 0;
-        }
+            _per100time -= 1;
 
 
-        // Each wave fires in the single frame where _sectime equals its value. The next frame
+        // Each wave fires in the single pass where _sectime equals its value. The next pass
         // moves the counter on, so each block runs once per scene run. A target that is not a
         // whole number, or that sits below 0, is never reached.
         if (_sectime == 100f)
@@ -814,8 +812,8 @@ public class CreateObjectMakaroniDanKepitingLevel1bebas : MonoBehaviour
 
         #region Bebas
 
-        // From 36000 on, waves come every 100 counter steps instead of every few hundred. At 60
-        // fps that is under two seconds apart.
+        // From 36000 on, waves come every 100 counter steps instead of every few hundred, that is
+        // 0.5 s apart.
         if (_sectime == 36000f)
         {
             CreateMakaroniDiemObj1();
@@ -937,6 +935,7 @@ public class CreateObjectMakaroniDanKepitingLevel1bebas : MonoBehaviour
 
         }
         #endregion
+        }
 
     }
 

@@ -393,25 +393,22 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	// Update is called once per frame
 	void Update()
 	{
-		// The counter gains deltaTime × 200, so one tick needs at least 5 ms of frame time. At 60
-		// fps a frame adds about 3.33, so the tick fires once per frame. The excess is dropped
-		// when the counter is reset below, so _sectime counts frames rather than seconds. At 60
-		// fps, 100 ticks take about 1.7 s; the whole schedule is tied to frame rate.
+		// The counter gains deltaTime × 200, so one tick needs 5 ms of frame time. At 60 fps a
+		// frame adds about 3.33, so the loop below runs 3 ticks and carries the rest, and _sectime
+		// counts game time rather than frames: 100 ticks take 0.5 s at any frame rate.
 		_per100time += Time.deltaTime * 200;
 		// The display shows the value before the tick check. When a tick fires on this frame, the
 		// text is overwritten with "0" below.
 		per100time.text = _per100time.ToString("N2");
-		if (_per100time >= 1)
+		while (_per100time >= 1)
 		{
-			// Only one tick can happen per frame, because the counter is set back to 0 rather than
-			// reduced by 1. CeilToInt leaves the value unchanged, since _sectime only ever holds
+			// One pass per tick, because the counter is reduced by 1 and the schedule is checked in
+			// each pass. CeilToInt leaves the value unchanged, since _sectime only ever holds
 			// whole numbers.
-			_sectime++; sec.text = Mathf.CeilToInt(_sectime).ToString(); per100time.text = "0"; _per100time = 0;
-		}
+			_sectime++; sec.text = Mathf.CeilToInt(_sectime).ToString(); per100time.text = "0"; _per100time -= 1;
 		// The schedule below compares a float with ==. This works because _sectime only grows by
 		// exact steps of 1, and whole numbers up to 2^24 are stored exactly. If a frame is shorter
-		// than 5 ms, _sectime does not change, and the matching spawn runs again on that frame as
-		// well.
+		// than 5 ms, _sectime does not change and no spawn runs on that frame.
 		if (_sectime == 100)
 		{
 			CreateMakaroniBawahObj3();
@@ -618,6 +615,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 		if (_sectime == 37100)
 		{
 			CreateMakaroniBawahObj1bebas(); CreateKepitingBawahObj1bebas();
+		}
 		}
 	}
 }

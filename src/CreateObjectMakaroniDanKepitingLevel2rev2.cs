@@ -627,17 +627,15 @@ public class CreateObjectMakaroniDanKepitingLevel2rev2 : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // At a deltaTime of 1/60 s this adds about 3.33, which passes the threshold of 1 in a
-        // single frame. As a result, _sectime advances by exactly one per frame at any rate below
-        // 200 fps, no matter how large the frame time is. At 60 fps, the last entry at 37200 is
-        // reached after 620 frames of real time, about 10.3 minutes. At 30 fps, it takes about
-        // 20.7 minutes.
+        // At a deltaTime of 1/60 s this adds about 3.33, which the loop below counts as 3 ticks,
+        // carrying the rest. As a result, _sectime advances by one per 5 ms of game time at any
+        // frame rate, and the last entry at 37200 is reached after 186 s.
         _per100time += Time.deltaTime * 200;
         per100time.text = _per100time.ToString("N2");
 
-        // Any remainder above 1 is dropped here rather than carried over, so one frame can never
-        // count more than one tick.
-        if (_per100time >= 1)
+        // Any remainder above 1 is carried over, so one frame counts every whole tick it holds;
+        // the passes stop when the last entry stops time.
+        while (_per100time >= 1 && Time.timeScale != 0)
         {
             // _sectime only ever holds whole numbers because it is incremented by 1 from 0. Float
             // values stay exact up to 16,777,216, so the == comparisons below hit exactly. For the
@@ -645,13 +643,11 @@ public class CreateObjectMakaroniDanKepitingLevel2rev2 : MonoBehaviour
             _sectime++;
             sec.text = Mathf.CeilToInt(_sectime).ToString();
             per100time.text = "0";
-            _per100time = 0;
-        }
+            _per100time -= 1;
 
 
-        // Each entry fires on every Update in which _sectime equals its value. Normally that is
-        // exactly one frame. Above 200 fps, a frame can leave _sectime unchanged, and the same
-        // entry then fires again on the next frame.
+        // Each entry fires in the one pass in which _sectime reaches its value. Above 200 fps, a
+        // frame can leave _sectime unchanged, and then it runs no entry.
         if (_sectime == 100)
         {
             CreateMakaroniBawahObj3();
@@ -870,10 +866,10 @@ public class CreateObjectMakaroniDanKepitingLevel2rev2 : MonoBehaviour
             CreateMakaroniAtasObj1();
             CreateKepitingAtasObj1();
         }
-        // Once the time scale is 0, Time.deltaTime is 0, so _per100time stops growing and _sectime
-        // stays at 37200. This block therefore runs again on every following Update until
-        // something else changes the time scale or the scene. Nothing in this class resets the
-        // time scale, so whatever handles the panel has to restore it.
+        // Once the time scale is 0, the passes stop and Time.deltaTime is 0, so _per100time stops
+        // growing and _sectime stays at 37200 until something else changes the time scale or the
+        // scene. Nothing in this class resets the time scale, so whatever handles the panel has
+        // to restore it.
         if (_sectime == 37200)
         {
             // FindObjectOfType returns null when no admob2 exists in the scene, and this line
@@ -882,6 +878,7 @@ public class CreateObjectMakaroniDanKepitingLevel2rev2 : MonoBehaviour
             PanelPindahLevel.SetActive(true);
             Time.timeScale = 0f;
 
+        }
         }
 
     } //end of update

@@ -451,36 +451,35 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     void Update()
     {
         #region
-        // _sectime counts frames rather than seconds. At 60 fps one frame adds about 3.3 here, so
-        // the threshold below is crossed on every frame. Only frames shorter than 1/200 s (0.005
-        // s) add no tick.
+        // _sectime counts game time, 200 ticks a second. At 60 fps one frame adds about 3.3 here,
+        // so the loop below runs 3 ticks. Frames shorter than 1/200 s (0.005 s) may add no tick.
         _per100time += Time.deltaTime * 200;
 
-        // Shows the accumulator before the reset below, so the text can briefly read values above
+        // Shows the accumulator before the ticks below, so the text can briefly read values above
         // 1.
         per100time.text = _per100time.ToString("N2");
 
-        // At most one tick is added per frame, however large deltaTime is, and any excess is
-        // dropped by the reset to 0. So the spawn schedule depends on frame count, not wall time:
-        // 37200 ticks is about 620 s at 60 fps but about 1240 s at 30 fps.
-        if (_per100time >= 1)
+        // Every whole tick in the frame is added, and any excess is carried to the next frame.
+        // So the spawn schedule depends on game time, not frame count: 37200 ticks is 186 s at
+        // any frame rate. The passes stop once the last tick stops time.
+        while (_per100time >= 1 && Time.timeScale != 0)
         {
             _sectime++;
             // _sectime only ever holds whole numbers, so CeilToInt just turns it into an int for
             // display.
             sec.text = (Mathf.CeilToInt(_sectime)).ToString();
 
-            // The text and the accumulator are reset together. The displayed fraction always
-            // restarts from 0 after each tick.
+            // The text is reset as the tick is taken off the accumulator. The displayed fraction
+            // always restarts from 0 after each tick.
             per100time.text = "0";
-            _per100time = 0;
+            _per100time -= 1;
 
-        }
         #endregion
 
         #region HARD ON BOS
-        // Each check uses exact equality. It fires once because _sectime rises by exactly 1 per
-        // tick and so lands on every whole value. Whole-number floats stay exact far beyond 37200.
+        // Each check uses exact equality. It fires once because it runs once per tick, and
+        // _sectime rises by exactly 1 per tick and so lands on every whole value. Whole-number
+        // floats stay exact far beyond 37200.
         // Changing the increment to anything but 1 would make these checks skip their values.
         if (_sectime == 100)
         {
@@ -791,8 +790,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
             CreateKepitingAtasObj1();
         }
 
-        // Once timeScale is 0, deltaTime is 0 and _sectime stays at 37200. This block therefore
-        // runs again on every frame while the game is paused.
+        // Once timeScale is 0, the passes stop, deltaTime is 0 and _sectime stays at 37200 while
+        // the game is paused.
         if (_sectime == 37200)
         {
             // Requires an admob2 object in the scene; FindObjectOfType returns null otherwise and
@@ -805,6 +804,7 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
         }
 
         #endregion
+        }
 
     }
 }

@@ -4,9 +4,9 @@ using Firebase;
 using Firebase.Analytics;
 
 /// <summary>
-/// Spawner for one level. It counts one tick per frame (see Update) and spawns macaroni and crab
-/// prefabs at fixed tick counts. Each prefab field must be assigned for any wave that uses it, or
-/// Instantiate fails when that wave fires.
+/// Spawner for one level. It counts one tick per 5 ms of game time (see Update) and spawns
+/// macaroni and crab prefabs at fixed tick counts. Each prefab field must be assigned for any wave
+/// that uses it, or Instantiate fails when that wave fires.
 /// </summary>
 public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 {
@@ -480,18 +480,16 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // Adds 200 per second of frame time, but the check below resets the value to 0 instead of
-        // subtracting 1. So _sectime rises by at most one per frame. Below 200 fps every frame
-        // crosses 1 (at 60 fps, 0.0167 × 200 ≈ 3.33), so the schedule counts frames, not time. At
-        // 60 fps the last wave at 36900 comes after about 615 seconds; at 30 fps it takes twice as
-        // long.
+        // Adds 200 per second of frame time, and the loop below subtracts 1 per tick. So _sectime
+        // rises by one per 5 ms (at 60 fps, 0.0167 × 200 ≈ 3.33, three ticks in a frame), and the
+        // schedule counts time, not frames: the last wave at 36900 comes after 184.5 seconds.
         _per100time += Time.deltaTime * 200;
         // per100time, sec and the other Text fields must be assigned in the Inspector, or Update
         // throws on its first frame.
         per100time.text = _per100time.ToString("N2");
 
-        // Any excess over 1 is thrown away, so a long frame still advances _sectime by only one.
-        if (_per100time >= 1)
+        // Any excess over 1 is kept, so a long frame advances _sectime by every tick it holds.
+        while (_per100time >= 1)
         {
             // _sectime is a float, but it only ever grows by exactly 1 from 0, so it holds exact
             // whole numbers. That is why the == checks below match. Adding a fractional step would
@@ -502,9 +500,8 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
             // The label shows "0" for this frame only; the next frame overwrites it with the N2
             // form of the new fraction.
             per100time.text = "0";
-            _per100time = 0;
-        }
-        // Each threshold matches on exactly one frame, because _sectime never repeats a value, so
+            _per100time -= 1;
+        // Each threshold matches in exactly one pass, because _sectime never repeats a value, so
         // each wave spawns once per level run. The leading zeros in 0100 and 0900 are ordinary
         // decimal literals (100 and 900); C# has no octal. Several calls in one block spawn in the
         // same frame from the same spawner position.
@@ -781,6 +778,7 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
         {
             CreateMakaroniAtasObj1bebas();
             CreateKepitingAtasObj1bebas();
+        }
         }
     }
 }

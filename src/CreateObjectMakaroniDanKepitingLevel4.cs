@@ -373,28 +373,25 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // Converts frame time into ticks at 200 per second. Any frame of at least 5 ms crosses 1
-        // and adds exactly one tick. Example: at 60 fps, 0.0167 × 200 = 3.33, so each frame adds
-        // one tick and the remainder is dropped. At 300 fps, 0.667 per frame means about one tick
-        // every second frame. The schedule therefore advances roughly once per frame at normal
-        // frame rates, and not in real seconds.
+        // Converts frame time into ticks at 200 per second. Example: at 60 fps, 0.0167 × 200 =
+        // 3.33, so a frame adds three ticks and the remainder is carried. At 300 fps, 0.667 per
+        // frame means two ticks every third frame. The schedule therefore advances in game time
+        // at any frame rate; the passes stop once the final tick stops time.
         _per100time += Time.deltaTime * 200;
         per100time.text = _per100time.ToString("N2");
-        if (_per100time >= 1)
+        while (_per100time >= 1 && Time.timeScale != 0)
         {
             _sectime += 1;
             // _sectime only ever grows by whole units from zero. The float therefore holds exact
             // integers far beyond 37200, which is what lets the == tests below match.
             sec.text = (Mathf.CeilToInt(_sectime)).ToString();
 
-            // The fractional remainder is discarded rather than carried, so a long frame still
-            // counts as one tick.
+            // The fractional remainder is carried, so a long frame counts every tick it holds.
             per100time.text = "0";
-            _per100time = 0;
-        }
+            _per100time -= 1;
         #region kepiting
-        // Each block fires when the tick counter equals its value. The gap is usually 900 ticks,
-        // about 15 s at 60 fps. To insert a wave, add a new block with its own value; values
+        // Each block fires once, in the pass where the tick counter equals its value. The gap is
+        // usually 900 ticks, 4.5 s. To insert a wave, add a new block with its own value; values
         // between existing ones are free.
         if (_sectime == 100)
         {
@@ -652,17 +649,18 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
             CreateKepitingAtasObj1();
         }
 
-        // The final tick ends the level. At 60 fps, 37200 ticks is about 620 s.
+        // The final tick ends the level. 37200 ticks is 186 s.
         if (_sectime == 37200)
         {
             // FindObjectOfType returns null when no admob2 is in the scene, and the member access
             // then throws before the panel is shown.
             FindObjectOfType<admob2>().ScreenName.text = "Ganti Nama Scene";
             PanelPindahLevel.SetActive(true);
-            // With timeScale at 0, deltaTime is 0. The counter therefore stays at 37200 and this
-            // block runs again every frame until timeScale is changed elsewhere.
+            // With timeScale at 0, the passes stop and deltaTime is 0. The counter therefore stays
+            // at 37200 until timeScale is changed elsewhere.
             Time.timeScale = 0;
         }
         #endregion
+        }
     }
 }

@@ -128,7 +128,7 @@ public class CreateObjectMakaroniDanKepitingLevel4bebas : MonoBehaviour
 	private float _time;
 
 	/// <summary>
-	/// Collects scaled frame time until it reaches 1, then resets to 0.
+	/// Collects scaled frame time; each whole 1 is taken off as a tick.
 	/// </summary>
 	private float _per100time;
 
@@ -517,29 +517,27 @@ public class CreateObjectMakaroniDanKepitingLevel4bebas : MonoBehaviour
 	/// </summary>
 	private void Update()
 	{
-		// 200 × frame time per frame. At 60 fps that is about 3.33, so a tick comes every frame.
-		// At 300 fps it is about 0.67, so a tick comes every second frame (150 per second). The
-		// schedule is paced by frames: at 60 fps the last wave (36900) arrives after about 615 s.
+		// 200 × frame time per frame. At 60 fps that is about 3.33, so a frame runs three ticks.
+		// At 300 fps it is about 0.67, so two ticks come every third frame (200 per second). The
+		// schedule is paced by game time: the last wave (36900) arrives after 184.5 s.
 		_per100time += Time.deltaTime * 200f;
 		per100time.text = _per100time.ToString("N2");
-		if (_per100time >= 1f)
+		while (_per100time >= 1f)
 		{
 			_sectime += 1f;
 			// _sectime is whole, so CeilToInt returns it unchanged.
 			sec.text = Mathf.CeilToInt(_sectime).ToString();
 			per100time.text = "0";
-			// Resetting instead of subtracting 1 drops the surplus, so there is at most one tick
-			// per frame however long the frame was.
-			_per100time = 0f;
-		}
-		// These checks run every frame, not only on tick frames. On a frame that adds less than 1,
-		// _sectime keeps its value and the matching wave spawns again. Values must be whole
-		// numbers, or they never fire.
+			// Subtracting 1 keeps the surplus, so a long frame runs every tick it holds.
+			_per100time -= 1f;
+		// These checks run once per tick, not every frame. On a frame that adds less than 1,
+		// _sectime keeps its value and no wave spawns. Values must be whole numbers, or they never
+		// fire.
 		if (_sectime == 100f)
 		{
 			CreateMakaroniAtasObj3();
 		}
-		// Waves are mostly 900 ticks apart, about 15 s at 60 fps. Some gaps are 850 or 950.
+		// Waves are mostly 900 ticks apart, 4.5 s. Some gaps are 850 or 950.
 		if (_sectime == 900f)
 		{
 			CreateMakaroniAtasObj3();
@@ -766,6 +764,7 @@ public class CreateObjectMakaroniDanKepitingLevel4bebas : MonoBehaviour
 		{
 			CreateMakaroniAtasObj1bebas();
 			CreateKepitingAtasObj1bebas();
+		}
 		}
 	}
 }

@@ -39,6 +39,22 @@ public class Pokktinterstial : MonoBehaviour
     }
 
     /// <summary>
+    /// The SDK's events are static, so the handlers Awake added are removed when this object goes.
+    /// </summary>
+    void OnDestroy()
+    {
+        PokktAds.Interstitial.AdCachingCompletedEvent -= OnAdCached;
+        PokktAds.Interstitial.AdCachingFailedEvent -= OnAdCachingFailed;
+        PokktAds.Interstitial.AdDisplayedEvent -= OnAdDisplayed;
+        PokktAds.Interstitial.AdFailedToShowEvent -= OnAdFailedToShow;
+        PokktAds.Interstitial.AdClickedEvent -= OnAdClicked;
+        PokktAds.Interstitial.AdSkippedEvent -= OnAdSkipped;
+        PokktAds.Interstitial.AdCompletedEvent -= OnAdCompleted;
+        PokktAds.Interstitial.AdClosedEvent -= OnAdClosed;
+        PokktAds.Interstitial.AdGratifiedEvent -= OnAdGratified;
+    }
+
+    /// <summary>
     /// Unlike the other handlers, this one logs caching for every screen name, not just this one.
     /// </summary>
     void OnAdCached(string screenName, bool isRewarded, float vc)

@@ -24,16 +24,32 @@ public class LevelTests : EngineTest
         Assert.Null(GameObject.Find("PanelPindahLevel"));
 
         PressStart();
+        PlayTheFirstWaveAt512Fps();
         for (var frame = 0; Time.timeScale != 0 && frame < 40000; frame++)
         {
             Host.Step();
         }
 
         Assert.Equal(lastTick, Host.Label("sec"));
+        Assert.Equal(int.Parse(lastTick) / 200f, Time.time, 0.1f);
         Assert.NotNull(GameObject.Find("PanelPindahLevel"));
         Assert.Equal("Ganti Nama Scene", Host.Label("screenName"));
         Assert.Contains(Host.Pieces, p => p.StartsWith("Kepiting"));
         Assert.Equal((5 * Host.MacaroniCut()).ToString(), Host.Label("score"));
+    }
+
+    /// <summary>
+    /// A frame of 1/512 s adds 0.390625 of a tick: the counter still keeps time (3.33 ticks came
+    /// in the loading frame) and the first wave (one macaroni, at tick 100) comes once.
+    /// </summary>
+    private static void PlayTheFirstWaveAt512Fps()
+    {
+        for (var frame = 0; frame < 307; frame++)
+        {
+            Engine.Frame(1 / 512f);
+        }
+        Assert.Equal("123", Host.Label("sec"));
+        Assert.Single(GameObject.FindGameObjectsWithTag("makaroni"), g => g.name.Contains("Obj"));
     }
 
     [Fact]
@@ -66,11 +82,12 @@ public class LevelTests : EngineTest
         Assert.Equal(logsLevelUp, output.Contains("FirebaseAnalytics.LogEvent level_up"));
 
         PressStart();
-        for (var frame = 0; Host.Label("sec") != lastTick && frame < 40000; frame++)
+        PlayTheFirstWaveAt512Fps();
+        for (var frame = 0; int.Parse(Host.Label("sec")) < int.Parse(lastTick) && frame < 40000; frame++)
         {
             Host.Step();
         }
-        Assert.Equal(lastTick, Host.Label("sec"));
+        Assert.Equal(int.Parse(lastTick) / 200f, Time.time, 0.1f);
         Assert.Contains(closingPiece, Host.Pieces);
         var spawned = Host.Pieces.Count(p => p.Contains("Obj"));
 

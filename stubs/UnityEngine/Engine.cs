@@ -212,6 +212,10 @@ namespace UnityEngine
             {
                 Disable(b);
             }
+            foreach (var b in Behaviours(root).Where(b => b.awoken).ToList())
+            {
+                Call(b, "OnDestroy");
+            }
             foreach (var g in Tree(root).ToList())
             {
                 g.destroyed = true;
