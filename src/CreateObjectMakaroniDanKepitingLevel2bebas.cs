@@ -29,7 +29,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	/// </summary>
 	public void CreateMakaroniAtasObj1()
 	{
-		GameObject MakaroniAtas = (GameObject)Instantiate(MakaroniAtasObj1, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject MakaroniAtas = Instantiate(MakaroniAtasObj1, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = MakaroniAtas.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -46,7 +46,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateMakaroniAtasObj1bebas()
 	{
-		GameObject MakaroniAtas = (GameObject)Instantiate(MakaroniAtasObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject MakaroniAtas = Instantiate(MakaroniAtasObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = MakaroniAtas.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -56,7 +56,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateMakaroniAtasObj2()
 	{
-		GameObject MakaroniAtas = (GameObject)Instantiate(MakaroniAtasObj2, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject MakaroniAtas = Instantiate(MakaroniAtasObj2, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = MakaroniAtas.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -66,7 +66,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateMakaroniAtasObj3()
 	{
-		GameObject MakaroniAtas = (GameObject)Instantiate(MakaroniAtasObj3, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject MakaroniAtas = Instantiate(MakaroniAtasObj3, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = MakaroniAtas.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -76,7 +76,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateMakaroniBawahObj1()
 	{
-		GameObject MakaroniBawah = (GameObject)Instantiate(MakaroniBawahObj1, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject MakaroniBawah = Instantiate(MakaroniBawahObj1, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = MakaroniBawah.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -86,7 +86,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateMakaroniBawahObj1bebas()
 	{
-		GameObject MakaroniBawah = (GameObject)Instantiate(MakaroniBawahObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject MakaroniBawah = Instantiate(MakaroniBawahObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = MakaroniBawah.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -96,7 +96,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateMakaroniBawahObj2()
 	{
-		GameObject MakaroniBawah = (GameObject)Instantiate(MakaroniBawahObj2, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject MakaroniBawah = Instantiate(MakaroniBawahObj2, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = MakaroniBawah.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -106,7 +106,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateMakaroniBawahObj3()
 	{
-		GameObject MakaroniBawah = (GameObject)Instantiate(MakaroniBawahObj3, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject MakaroniBawah = Instantiate(MakaroniBawahObj3, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = MakaroniBawah.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -116,7 +116,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateMakaroniKananObj1()
 	{
-		GameObject MakaroniKanan = (GameObject)Instantiate(MakaroniKananObj1, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject MakaroniKanan = Instantiate(MakaroniKananObj1, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = MakaroniKanan.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -126,7 +126,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateMakaroniKananObj1bebas()
 	{
-		GameObject MakaroniKanan = (GameObject)Instantiate(MakaroniKananObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject MakaroniKanan = Instantiate(MakaroniKananObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = MakaroniKanan.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -136,7 +136,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateMakaroniKananObj2()
 	{
-		GameObject MakaroniKanan = (GameObject)Instantiate(MakaroniKananObj2, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject MakaroniKanan = Instantiate(MakaroniKananObj2, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = MakaroniKanan.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -146,7 +146,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateMakaroniKananObj3()
 	{
-		GameObject MakaroniKanan = (GameObject)Instantiate(MakaroniKananObj3, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject MakaroniKanan = Instantiate(MakaroniKananObj3, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = MakaroniKanan.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -156,7 +156,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateMakaroniKiriObj1()
 	{
-		GameObject MakaroniKiri = (GameObject)Instantiate(MakaroniKiriObj1, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject MakaroniKiri = Instantiate(MakaroniKiriObj1, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = MakaroniKiri.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -166,7 +166,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateMakaroniKiriObj1bebas()
 	{
-		GameObject MakaroniKiri = (GameObject)Instantiate(MakaroniKiriObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject MakaroniKiri = Instantiate(MakaroniKiriObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = MakaroniKiri.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -176,7 +176,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateMakaroniKiriObj2()
 	{
-		GameObject MakaroniKiri = (GameObject)Instantiate(MakaroniKiriObj2, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject MakaroniKiri = Instantiate(MakaroniKiriObj2, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = MakaroniKiri.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -186,7 +186,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateMakaroniKiriObj3()
 	{
-		GameObject MakaroniKiri = (GameObject)Instantiate(MakaroniKiriObj3, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject MakaroniKiri = Instantiate(MakaroniKiriObj3, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = MakaroniKiri.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -196,7 +196,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateKepitingAtasObj1()
 	{
-		GameObject KepitingAtas = (GameObject)Instantiate(KepitingAtasObj1, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject KepitingAtas = Instantiate(KepitingAtasObj1, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = KepitingAtas.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -206,7 +206,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateKepitingAtasObj1bebas()
 	{
-		GameObject KepitingAtas = (GameObject)Instantiate(KepitingAtasObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject KepitingAtas = Instantiate(KepitingAtasObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = KepitingAtas.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -216,7 +216,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateKepitingAtasObj2()
 	{
-		GameObject KepitingAtas = (GameObject)Instantiate(KepitingAtasObj2, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject KepitingAtas = Instantiate(KepitingAtasObj2, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = KepitingAtas.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -226,7 +226,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateKepitingAtasObj3()
 	{
-		GameObject KepitingAtas = (GameObject)Instantiate(KepitingAtasObj3, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject KepitingAtas = Instantiate(KepitingAtasObj3, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = KepitingAtas.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -236,7 +236,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateKepitingBawahObj1()
 	{
-		GameObject KepitingBawah = (GameObject)Instantiate(KepitingBawahObj1, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject KepitingBawah = Instantiate(KepitingBawahObj1, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = KepitingBawah.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -246,7 +246,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateKepitingBawahObj1bebas()
 	{
-		GameObject KepitingBawah = (GameObject)Instantiate(KepitingBawahObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject KepitingBawah = Instantiate(KepitingBawahObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = KepitingBawah.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -256,7 +256,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateKepitingBawahObj2()
 	{
-		GameObject KepitingBawah = (GameObject)Instantiate(KepitingBawahObj2, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject KepitingBawah = Instantiate(KepitingBawahObj2, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = KepitingBawah.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -266,7 +266,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateKepitingBawahObj3()
 	{
-		GameObject KepitingBawah = (GameObject)Instantiate(KepitingBawahObj3, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject KepitingBawah = Instantiate(KepitingBawahObj3, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = KepitingBawah.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -276,7 +276,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateKepitingKananObj1()
 	{
-		GameObject KepitingKanan = (GameObject)Instantiate(KepitingKananObj1, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject KepitingKanan = Instantiate(KepitingKananObj1, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = KepitingKanan.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -286,7 +286,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateKepitingKananObj1bebas()
 	{
-		GameObject KepitingKanan = (GameObject)Instantiate(KepitingKananObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject KepitingKanan = Instantiate(KepitingKananObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = KepitingKanan.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -296,7 +296,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateKepitingKananObj2()
 	{
-		GameObject KepitingKanan = (GameObject)Instantiate(KepitingKananObj2, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject KepitingKanan = Instantiate(KepitingKananObj2, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = KepitingKanan.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -306,7 +306,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateKepitingKananObj3()
 	{
-		GameObject KepitingKanan = (GameObject)Instantiate(KepitingKananObj3, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject KepitingKanan = Instantiate(KepitingKananObj3, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = KepitingKanan.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -316,7 +316,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateKepitingKiriObj1()
 	{
-		GameObject KepitingKiri = (GameObject)Instantiate(KepitingKiriObj1, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject KepitingKiri = Instantiate(KepitingKiriObj1, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = KepitingKiri.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -326,7 +326,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateKepitingKiriObj1bebas()
 	{
-		GameObject KepitingKiri = (GameObject)Instantiate(KepitingKiriObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject KepitingKiri = Instantiate(KepitingKiriObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = KepitingKiri.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -336,7 +336,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateKepitingKiriObj2()
 	{
-		GameObject KepitingKiri = (GameObject)Instantiate(KepitingKiriObj2, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject KepitingKiri = Instantiate(KepitingKiriObj2, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = KepitingKiri.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
@@ -346,7 +346,7 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	}
 	public void CreateKepitingKiriObj3()
 	{
-		GameObject KepitingKiri = (GameObject)Instantiate(KepitingKiriObj3, transform.position, transform.rotation, gameObject.transform.parent);
+		GameObject KepitingKiri = Instantiate(KepitingKiriObj3, transform.position, transform.rotation, gameObject.transform.parent);
 		Rigidbody[] rigidbodiestoon = KepitingKiri.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody r in rigidbodiestoon)
 		{
