@@ -30,8 +30,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateMakaroniAtasObj1()
 	{
 		GameObject MakaroniAtas = Instantiate(MakaroniAtasObj1, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = MakaroniAtas.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = MakaroniAtas.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			// Setting the rotation through the transform moves the body directly rather than
 			// through physics. It is done before the force so that each piece starts at a
@@ -47,8 +47,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateMakaroniAtasObj1bebas()
 	{
 		GameObject MakaroniAtas = Instantiate(MakaroniAtasObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = MakaroniAtas.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = MakaroniAtas.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -57,8 +57,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateMakaroniAtasObj2()
 	{
 		GameObject MakaroniAtas = Instantiate(MakaroniAtasObj2, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = MakaroniAtas.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = MakaroniAtas.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -67,8 +67,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateMakaroniAtasObj3()
 	{
 		GameObject MakaroniAtas = Instantiate(MakaroniAtasObj3, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = MakaroniAtas.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = MakaroniAtas.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -77,8 +77,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateMakaroniBawahObj1()
 	{
 		GameObject MakaroniBawah = Instantiate(MakaroniBawahObj1, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = MakaroniBawah.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = MakaroniBawah.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -87,8 +87,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateMakaroniBawahObj1bebas()
 	{
 		GameObject MakaroniBawah = Instantiate(MakaroniBawahObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = MakaroniBawah.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = MakaroniBawah.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -97,8 +97,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateMakaroniBawahObj2()
 	{
 		GameObject MakaroniBawah = Instantiate(MakaroniBawahObj2, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = MakaroniBawah.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = MakaroniBawah.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -107,8 +107,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateMakaroniBawahObj3()
 	{
 		GameObject MakaroniBawah = Instantiate(MakaroniBawahObj3, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = MakaroniBawah.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = MakaroniBawah.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -117,8 +117,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateMakaroniKananObj1()
 	{
 		GameObject MakaroniKanan = Instantiate(MakaroniKananObj1, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = MakaroniKanan.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = MakaroniKanan.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -127,8 +127,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateMakaroniKananObj1bebas()
 	{
 		GameObject MakaroniKanan = Instantiate(MakaroniKananObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = MakaroniKanan.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = MakaroniKanan.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -137,8 +137,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateMakaroniKananObj2()
 	{
 		GameObject MakaroniKanan = Instantiate(MakaroniKananObj2, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = MakaroniKanan.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = MakaroniKanan.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -147,8 +147,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateMakaroniKananObj3()
 	{
 		GameObject MakaroniKanan = Instantiate(MakaroniKananObj3, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = MakaroniKanan.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = MakaroniKanan.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -157,8 +157,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateMakaroniKiriObj1()
 	{
 		GameObject MakaroniKiri = Instantiate(MakaroniKiriObj1, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = MakaroniKiri.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = MakaroniKiri.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -167,8 +167,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateMakaroniKiriObj1bebas()
 	{
 		GameObject MakaroniKiri = Instantiate(MakaroniKiriObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = MakaroniKiri.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = MakaroniKiri.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -177,8 +177,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateMakaroniKiriObj2()
 	{
 		GameObject MakaroniKiri = Instantiate(MakaroniKiriObj2, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = MakaroniKiri.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = MakaroniKiri.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -187,8 +187,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateMakaroniKiriObj3()
 	{
 		GameObject MakaroniKiri = Instantiate(MakaroniKiriObj3, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = MakaroniKiri.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = MakaroniKiri.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -197,8 +197,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateKepitingAtasObj1()
 	{
 		GameObject KepitingAtas = Instantiate(KepitingAtasObj1, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = KepitingAtas.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = KepitingAtas.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -207,8 +207,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateKepitingAtasObj1bebas()
 	{
 		GameObject KepitingAtas = Instantiate(KepitingAtasObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = KepitingAtas.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = KepitingAtas.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -217,8 +217,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateKepitingAtasObj2()
 	{
 		GameObject KepitingAtas = Instantiate(KepitingAtasObj2, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = KepitingAtas.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = KepitingAtas.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -227,8 +227,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateKepitingAtasObj3()
 	{
 		GameObject KepitingAtas = Instantiate(KepitingAtasObj3, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = KepitingAtas.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = KepitingAtas.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -237,8 +237,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateKepitingBawahObj1()
 	{
 		GameObject KepitingBawah = Instantiate(KepitingBawahObj1, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = KepitingBawah.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = KepitingBawah.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -247,8 +247,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateKepitingBawahObj1bebas()
 	{
 		GameObject KepitingBawah = Instantiate(KepitingBawahObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = KepitingBawah.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = KepitingBawah.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -257,8 +257,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateKepitingBawahObj2()
 	{
 		GameObject KepitingBawah = Instantiate(KepitingBawahObj2, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = KepitingBawah.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = KepitingBawah.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -267,8 +267,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateKepitingBawahObj3()
 	{
 		GameObject KepitingBawah = Instantiate(KepitingBawahObj3, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = KepitingBawah.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = KepitingBawah.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -277,8 +277,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateKepitingKananObj1()
 	{
 		GameObject KepitingKanan = Instantiate(KepitingKananObj1, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = KepitingKanan.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = KepitingKanan.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -287,8 +287,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateKepitingKananObj1bebas()
 	{
 		GameObject KepitingKanan = Instantiate(KepitingKananObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = KepitingKanan.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = KepitingKanan.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -297,8 +297,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateKepitingKananObj2()
 	{
 		GameObject KepitingKanan = Instantiate(KepitingKananObj2, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = KepitingKanan.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = KepitingKanan.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -307,8 +307,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateKepitingKananObj3()
 	{
 		GameObject KepitingKanan = Instantiate(KepitingKananObj3, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = KepitingKanan.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = KepitingKanan.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -317,8 +317,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateKepitingKiriObj1()
 	{
 		GameObject KepitingKiri = Instantiate(KepitingKiriObj1, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = KepitingKiri.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = KepitingKiri.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -327,8 +327,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateKepitingKiriObj1bebas()
 	{
 		GameObject KepitingKiri = Instantiate(KepitingKiriObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = KepitingKiri.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = KepitingKiri.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -337,8 +337,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateKepitingKiriObj2()
 	{
 		GameObject KepitingKiri = Instantiate(KepitingKiriObj2, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = KepitingKiri.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = KepitingKiri.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
@@ -347,8 +347,8 @@ public class CreateObjectMakaroniDanKepitingLevel2bebas : MonoBehaviour
 	public void CreateKepitingKiriObj3()
 	{
 		GameObject KepitingKiri = Instantiate(KepitingKiriObj3, transform.position, transform.rotation, gameObject.transform.parent);
-		Rigidbody[] rigidbodiestoon = KepitingKiri.transform.GetComponentsInChildren<Rigidbody>();
-		foreach (Rigidbody r in rigidbodiestoon)
+		Rigidbody[] rigidbodies = KepitingKiri.transform.GetComponentsInChildren<Rigidbody>();
+		foreach (Rigidbody r in rigidbodies)
 		{
 			r.transform.rotation = Random.rotation;
 			r.AddExplosionForce(Random.Range(100, 1000), transform.position, 5);
