@@ -113,11 +113,11 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
     {
         // The copy is parented to this object's parent, not to the spawner, so it does not follow
         // the spawner if the spawner moves.
-        GameObject blolok = GameObject.Instantiate(MakaroniAtasObj1, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(MakaroniAtasObj1, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
         // This includes the root and nested children. A prefab with no Rigidbody is spawned but
         // gets no push.
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             // Setting rotation directly overrides the rotation the copy was instantiated with.
             rg.transform.rotation = Random.rotation;
@@ -130,9 +130,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateMakaroniAtasObj1bebas()
     {
-        GameObject blolok = GameObject.Instantiate(MakaroniAtasObj1bebas, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(MakaroniAtasObj1bebas, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -141,9 +141,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateMakaroniAtasObj2()
     {
-        GameObject blolok = GameObject.Instantiate(MakaroniAtasObj2, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(MakaroniAtasObj2, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -152,9 +152,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateMakaroniAtasObj3()
     {
-        GameObject blolok = GameObject.Instantiate(MakaroniAtasObj3, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(MakaroniAtasObj3, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -163,9 +163,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateMakaroniBawahObj1()
     {
-        GameObject blolok = GameObject.Instantiate(MakaroniBawahObj1, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(MakaroniBawahObj1, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -174,9 +174,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateMakaroniBawahObj2()
     {
-        GameObject blolok = GameObject.Instantiate(MakaroniBawahObj2, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(MakaroniBawahObj2, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -185,9 +185,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateMakaroniBawahObj3()
     {
-        GameObject blolok = GameObject.Instantiate(MakaroniBawahObj3, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(MakaroniBawahObj3, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -196,9 +196,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateMakaroniKananObj1()
     {
-        GameObject blolok = GameObject.Instantiate(MakaroniKananObj1, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(MakaroniKananObj1, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -207,9 +207,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateMakaroniKananObj1bebas()
     {
-        GameObject blolok = GameObject.Instantiate(MakaroniKananObj1bebas, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(MakaroniKananObj1bebas, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -218,9 +218,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateMakaroniKananObj2()
     {
-        GameObject blolok = GameObject.Instantiate(MakaroniKananObj2, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(MakaroniKananObj2, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -229,9 +229,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateMakaroniKananObj3()
     {
-        GameObject blolok = GameObject.Instantiate(MakaroniKananObj3, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(MakaroniKananObj3, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -240,9 +240,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateMakaroniKiriObj1()
     {
-        GameObject blolok = GameObject.Instantiate(MakaroniKiriObj1, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(MakaroniKiriObj1, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -251,9 +251,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateMakaroniKiriObj1bebas()
     {
-        GameObject blolok = GameObject.Instantiate(MakaroniKiriObj1bebas, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(MakaroniKiriObj1bebas, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -262,9 +262,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateMakaroniKiriObj2()
     {
-        GameObject blolok = GameObject.Instantiate(MakaroniKiriObj2, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(MakaroniKiriObj2, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -273,9 +273,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateMakaroniKiriObj3()
     {
-        GameObject blolok = GameObject.Instantiate(MakaroniKiriObj3, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(MakaroniKiriObj3, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -284,9 +284,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateKepitingAtasObj1()
     {
-        GameObject blolok = GameObject.Instantiate(KepitingAtasObj1, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(KepitingAtasObj1, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -295,9 +295,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateKepitingAtasObj1bebas()
     {
-        GameObject blolok = GameObject.Instantiate(KepitingAtasObj1bebas, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(KepitingAtasObj1bebas, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -306,9 +306,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateKepitingAtasObj2()
     {
-        GameObject blolok = GameObject.Instantiate(KepitingAtasObj2, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(KepitingAtasObj2, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -317,9 +317,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateKepitingAtasObj3()
     {
-        GameObject blolok = GameObject.Instantiate(KepitingAtasObj3, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(KepitingAtasObj3, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -328,9 +328,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateKepitingBawahObj1()
     {
-        GameObject blolok = GameObject.Instantiate(KepitingBawahObj1, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(KepitingBawahObj1, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -339,9 +339,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateKepitingBawahObj2()
     {
-        GameObject blolok = GameObject.Instantiate(KepitingBawahObj2, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(KepitingBawahObj2, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -350,9 +350,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateKepitingBawahObj3()
     {
-        GameObject blolok = GameObject.Instantiate(KepitingBawahObj3, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(KepitingBawahObj3, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -361,9 +361,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateKepitingKananObj1()
     {
-        GameObject blolok = GameObject.Instantiate(KepitingKananObj1, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(KepitingKananObj1, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -372,9 +372,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateKepitingKananObj1bebas()
     {
-        GameObject blolok = GameObject.Instantiate(KepitingKananObj1bebas, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(KepitingKananObj1bebas, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -383,9 +383,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateKepitingKananObj2()
     {
-        GameObject blolok = GameObject.Instantiate(KepitingKananObj2, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(KepitingKananObj2, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -394,9 +394,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateKepitingKananObj3()
     {
-        GameObject blolok = GameObject.Instantiate(KepitingKananObj3, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(KepitingKananObj3, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -405,9 +405,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateKepitingKiriObj1()
     {
-        GameObject blolok = GameObject.Instantiate(KepitingKiriObj1, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(KepitingKiriObj1, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -416,9 +416,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateKepitingKiriObj1bebas()
     {
-        GameObject blolok = GameObject.Instantiate(KepitingKiriObj1bebas, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(KepitingKiriObj1bebas, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -427,9 +427,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateKepitingKiriObj2()
     {
-        GameObject blolok = GameObject.Instantiate(KepitingKiriObj2, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(KepitingKiriObj2, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
@@ -438,9 +438,9 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
 
     public void CreateKepitingKiriObj3()
     {
-        GameObject blolok = GameObject.Instantiate(KepitingKiriObj3, this.transform.position, this.transform.rotation, gameObject.transform.parent);
+        GameObject clone = GameObject.Instantiate(KepitingKiriObj3, this.transform.position, this.transform.rotation, gameObject.transform.parent);
 
-        foreach (Rigidbody rg in blolok.transform.GetComponentsInChildren<Rigidbody>())
+        foreach (Rigidbody rg in clone.transform.GetComponentsInChildren<Rigidbody>())
         {
             rg.transform.rotation = Random.rotation;
             rg.AddExplosionForce(Random.Range(100, 1000), transform.position, 5f);
