@@ -72,10 +72,10 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
 
         // Parenting to the spawner's parent, not the spawner, places the pieces beside the spawner
         // in the hierarchy.
-        GameObject newPlate = Instantiate(MakaroniAtasObj1, transform.position, transform.rotation, gameObject.transform.parent);
+        GameObject clone = Instantiate(MakaroniAtasObj1, transform.position, transform.rotation, gameObject.transform.parent);
         // GetComponentsInChildren includes the root object. A prefab with no Rigidbody gets no
         // spin or force and simply appears.
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -94,8 +94,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(MakaroniAtasObj2, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(MakaroniAtasObj2, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -109,8 +109,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(MakaroniAtasObj3, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(MakaroniAtasObj3, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -124,8 +124,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(MakaroniBawahObj1, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(MakaroniBawahObj1, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -138,8 +138,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(MakaroniBawahObj2, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(MakaroniBawahObj2, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -153,8 +153,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(MakaroniBawahObj3, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(MakaroniBawahObj3, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -168,8 +168,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(MakaroniKananObj1, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(MakaroniKananObj1, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -182,8 +182,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(MakaroniKananObj2, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(MakaroniKananObj2, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -197,8 +197,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(MakaroniKananObj3, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(MakaroniKananObj3, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -212,8 +212,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(MakaroniKiriObj1, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(MakaroniKiriObj1, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -226,8 +226,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(MakaroniKiriObj2, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(MakaroniKiriObj2, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -241,8 +241,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(MakaroniKiriObj3, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(MakaroniKiriObj3, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -257,8 +257,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(KepitingAtasObj1, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(KepitingAtasObj1, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -271,8 +271,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(KepitingAtasObj2, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(KepitingAtasObj2, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -286,8 +286,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(KepitingAtasObj3, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(KepitingAtasObj3, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -301,8 +301,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(KepitingBawahObj1, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(KepitingBawahObj1, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -315,8 +315,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(KepitingBawahObj2, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(KepitingBawahObj2, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -330,8 +330,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(KepitingBawahObj3, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(KepitingBawahObj3, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -345,8 +345,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(KepitingKananObj1, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(KepitingKananObj1, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -359,8 +359,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(KepitingKananObj2, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(KepitingKananObj2, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -374,8 +374,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(KepitingKananObj3, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(KepitingKananObj3, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -389,8 +389,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(KepitingKiriObj1, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(KepitingKiriObj1, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -403,8 +403,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(KepitingKiriObj2, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(KepitingKiriObj2, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
@@ -418,8 +418,8 @@ public class CreateObjectMakaroniDanKepitingLevel3 : MonoBehaviour
     {
 
 
-        GameObject newPlate = Instantiate(KepitingKiriObj3, transform.position, transform.rotation, gameObject.transform.parent);
-        Rigidbody[] ri = newPlate.transform.GetComponentsInChildren<Rigidbody>();
+        GameObject clone = Instantiate(KepitingKiriObj3, transform.position, transform.rotation, gameObject.transform.parent);
+        Rigidbody[] ri = clone.transform.GetComponentsInChildren<Rigidbody>();
 
         foreach (Rigidbody r in ri)
         {
