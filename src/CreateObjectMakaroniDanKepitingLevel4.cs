@@ -77,11 +77,11 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     {
         // The clone is parented to this object's parent, so it becomes a sibling of the spawner
         // and moves with that parent rather than with the spawner.
-        GameObject gameObject = Instantiate(MakaroniAtasObj1, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(MakaroniAtasObj1, transform.position, transform.rotation, gameObject.transform.parent);
 
         // GetComponentsInChildren also returns a Rigidbody on the clone's root, so a single-body
         // prefab still gets the push.
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             // The rotation is set before the force is added. The explosion direction depends only
@@ -96,9 +96,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateMakaroniAtasObj2()
     {
-        GameObject gameObject = Instantiate(MakaroniAtasObj2, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(MakaroniAtasObj2, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -107,9 +107,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateMakaroniAtasObj3()
     {
-        GameObject gameObject = Instantiate(MakaroniAtasObj3, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(MakaroniAtasObj3, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -118,9 +118,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateMakaroniBawahObj1()
     {
-        GameObject gameObject = Instantiate(MakaroniBawahObj1, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(MakaroniBawahObj1, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -129,9 +129,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateMakaroniBawahObj2()
     {
-        GameObject gameObject = Instantiate(MakaroniBawahObj2, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(MakaroniBawahObj2, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -140,9 +140,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateMakaroniBawahObj3()
     {
-        GameObject gameObject = Instantiate(MakaroniBawahObj3, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(MakaroniBawahObj3, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -151,9 +151,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateMakaroniKananObj1()
     {
-        GameObject gameObject = Instantiate(MakaroniKananObj1, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(MakaroniKananObj1, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -162,9 +162,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateMakaroniKananObj2()
     {
-        GameObject gameObject = Instantiate(MakaroniKananObj2, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(MakaroniKananObj2, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -173,9 +173,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateMakaroniKananObj3()
     {
-        GameObject gameObject = Instantiate(MakaroniKananObj3, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(MakaroniKananObj3, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -184,9 +184,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateMakaroniKiriObj1()
     {
-        GameObject gameObject = Instantiate(MakaroniKiriObj1, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(MakaroniKiriObj1, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -195,9 +195,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateMakaroniKiriObj2()
     {
-        GameObject gameObject = Instantiate(MakaroniKiriObj2, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(MakaroniKiriObj2, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -206,9 +206,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateMakaroniKiriObj3()
     {
-        GameObject gameObject = Instantiate(MakaroniKiriObj3, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(MakaroniKiriObj3, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -217,9 +217,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateKepitingAtasObj1()
     {
-        GameObject gameObject = Instantiate(KepitingAtasObj1, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(KepitingAtasObj1, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -228,9 +228,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateKepitingAtasObj2()
     {
-        GameObject gameObject = Instantiate(KepitingAtasObj2, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(KepitingAtasObj2, transform.position, transform.rotation, gameObject.transform.parent);
         
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -239,9 +239,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateKepitingAtasObj3()
     {
-        GameObject gameObject = Instantiate(KepitingAtasObj3, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(KepitingAtasObj3, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -250,9 +250,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateKepitingBawahObj1()
     {
-        GameObject gameObject = Instantiate(KepitingBawahObj1, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(KepitingBawahObj1, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -261,9 +261,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateKepitingBawahObj2()
     {
-        GameObject gameObject = Instantiate(KepitingBawahObj2, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(KepitingBawahObj2, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -272,9 +272,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateKepitingBawahObj3()
     {
-        GameObject gameObject = Instantiate(KepitingBawahObj3, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(KepitingBawahObj3, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -283,9 +283,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateKepitingKananObj1()
     {
-        GameObject gameObject = Instantiate(KepitingKananObj1, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(KepitingKananObj1, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -294,9 +294,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateKepitingKananObj2()
     {
-        GameObject gameObject = Instantiate(KepitingKananObj2, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(KepitingKananObj2, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -305,9 +305,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateKepitingKananObj3()
     {
-        GameObject gameObject = Instantiate(KepitingKananObj3, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(KepitingKananObj3, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -316,9 +316,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateKepitingKiriObj1()
     {
-        GameObject gameObject = Instantiate(KepitingKiriObj1, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(KepitingKiriObj1, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -327,9 +327,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateKepitingKiriObj2()
     {
-        GameObject gameObject = Instantiate(KepitingKiriObj2, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(KepitingKiriObj2, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
@@ -338,9 +338,9 @@ public class CreateObjectMakaroniDanKepitingLevel4 : MonoBehaviour
     }
     public void CreateKepitingKiriObj3()
     {
-        GameObject gameObject = Instantiate(KepitingKiriObj3, transform.position, transform.rotation, this.gameObject.transform.parent);
+        GameObject clone = Instantiate(KepitingKiriObj3, transform.position, transform.rotation, gameObject.transform.parent);
 
-        Rigidbody[] rb = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+        Rigidbody[] rb = clone.transform.GetComponentsInChildren<Rigidbody>();
         foreach (Rigidbody rigidbody in rb)
         {
             rigidbody.transform.rotation = UnityEngine.Random.rotation;
