@@ -155,10 +155,10 @@ public class CreateObjectMakaroniDanKepitingLevel4bebas : MonoBehaviour
 		// Parented to this spawner's parent rather than to the spawner, so destroying the spawner
 		// does not take spawned objects with it. With a parent given, position and rotation are in
 		// world space.
-		GameObject gameObject = UnityEngine.Object.Instantiate(MakaroniAtasObj1, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
+		GameObject clone = Instantiate(MakaroniAtasObj1, transform.position, transform.rotation, gameObject.transform.parent);
 		// Includes a Rigidbody on the prefab root, and skips inactive children. Only this new
 		// instance's bodies get the force; earlier spawns are untouched.
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			// Random orientation per body. Force direction comes from the body's position relative
@@ -167,7 +167,7 @@ public class CreateObjectMakaroniDanKepitingLevel4bebas : MonoBehaviour
 			// The int overload of Range excludes the max, so the strength is 100 to 999. The force
 			// weakens with distance and is zero beyond the 5-unit radius, so bodies placed 5 or
 			// more units from the prefab root are not thrown.
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
@@ -176,12 +176,12 @@ public class CreateObjectMakaroniDanKepitingLevel4bebas : MonoBehaviour
 	/// </summary>
 	public void CreateMakaroniAtasObj1bebas()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(MakaroniAtasObj1bebas, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(MakaroniAtasObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
@@ -191,309 +191,309 @@ public class CreateObjectMakaroniDanKepitingLevel4bebas : MonoBehaviour
 	/// </summary>
 	public void CreateMakaroniAtasObj2()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(MakaroniAtasObj2, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(MakaroniAtasObj2, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateMakaroniAtasObj3()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(MakaroniAtasObj3, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(MakaroniAtasObj3, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateMakaroniBawahObj1()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(MakaroniBawahObj1, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(MakaroniBawahObj1, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateMakaroniBawahObj2()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(MakaroniBawahObj2, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(MakaroniBawahObj2, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateMakaroniBawahObj3()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(MakaroniBawahObj3, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(MakaroniBawahObj3, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateMakaroniKananObj1()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(MakaroniKananObj1, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(MakaroniKananObj1, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateMakaroniKananObj1bebas()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(MakaroniKananObj1bebas, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(MakaroniKananObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateMakaroniKananObj2()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(MakaroniKananObj2, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(MakaroniKananObj2, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateMakaroniKananObj3()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(MakaroniKananObj3, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(MakaroniKananObj3, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateMakaroniKiriObj1()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(MakaroniKiriObj1, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(MakaroniKiriObj1, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateMakaroniKiriObj1bebas()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(MakaroniKiriObj1bebas, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(MakaroniKiriObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateMakaroniKiriObj2()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(MakaroniKiriObj2, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(MakaroniKiriObj2, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateMakaroniKiriObj3()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(MakaroniKiriObj3, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(MakaroniKiriObj3, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateKepitingAtasObj1()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(KepitingAtasObj1, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(KepitingAtasObj1, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateKepitingAtasObj1bebas()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(KepitingAtasObj1bebas, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(KepitingAtasObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateKepitingAtasObj2()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(KepitingAtasObj2, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(KepitingAtasObj2, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateKepitingAtasObj3()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(KepitingAtasObj3, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(KepitingAtasObj3, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateKepitingBawahObj1()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(KepitingBawahObj1, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(KepitingBawahObj1, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateKepitingBawahObj2()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(KepitingBawahObj2, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(KepitingBawahObj2, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateKepitingBawahObj3()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(KepitingBawahObj3, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(KepitingBawahObj3, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateKepitingKananObj1()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(KepitingKananObj1, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(KepitingKananObj1, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateKepitingKananObj1bebas()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(KepitingKananObj1bebas, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(KepitingKananObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateKepitingKananObj2()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(KepitingKananObj2, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(KepitingKananObj2, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateKepitingKananObj3()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(KepitingKananObj3, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(KepitingKananObj3, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateKepitingKiriObj1()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(KepitingKiriObj1, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(KepitingKiriObj1, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateKepitingKiriObj1bebas()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(KepitingKiriObj1bebas, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(KepitingKiriObj1bebas, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateKepitingKiriObj2()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(KepitingKiriObj2, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(KepitingKiriObj2, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
 	public void CreateKepitingKiriObj3()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(KepitingKiriObj3, base.transform.position, base.transform.rotation, base.gameObject.transform.parent);
-		Rigidbody[] componentsInChildren = gameObject.transform.GetComponentsInChildren<Rigidbody>();
+		GameObject clone = Instantiate(KepitingKiriObj3, transform.position, transform.rotation, gameObject.transform.parent);
+		Rigidbody[] componentsInChildren = clone.transform.GetComponentsInChildren<Rigidbody>();
 		foreach (Rigidbody rigidbody in componentsInChildren)
 		{
 			rigidbody.transform.rotation = UnityEngine.Random.rotation;
-			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), base.transform.position, 5f);
+			rigidbody.AddExplosionForce(UnityEngine.Random.Range(100, 1000), transform.position, 5f);
 		}
 	}
 
