@@ -7,7 +7,7 @@ public class DestroyByBoundary : MonoBehaviour
 {
 	private void OnTriggerExit(Collider other)
 	{
-		Object.Destroy(base.gameObject);
-		Object.FindObjectOfType<admob2>().Live--;
+		Destroy(gameObject);
+		FindObjectOfType<admob2>().Live--;
 	}
 }

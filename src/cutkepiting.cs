@@ -10,8 +10,8 @@ public class cutkepiting : MonoBehaviour
 		if (collider.gameObject.tag == "cutter")
 		{
 			// Destroy is deferred to the end of the frame, so the decrement below still runs.
-			Object.Destroy(base.gameObject);
-			Object.FindObjectOfType<admob2>().Live--;
+			Destroy(gameObject);
+			FindObjectOfType<admob2>().Live--;
 		}
 	}
 
@@ -19,11 +19,11 @@ public class cutkepiting : MonoBehaviour
 	{
 		if (Coll.gameObject.tag == "Boundary")
 		{
-			Object.Destroy(base.gameObject);
+			Destroy(gameObject);
 		}
 		if (Coll.gameObject.tag == "Kaktus")
 		{
-			Object.Destroy(base.gameObject);
+			Destroy(gameObject);
 		}
 	}
 }
