@@ -23,13 +23,13 @@ public class GameManager : MonoBehaviour
 		set
 		{
 			score = value;
-			scoreLabel.text = string.Empty + Score.ToString();
+			scoreLabel.text = Score.ToString();
 		}
 	}
 
 	private void Start()
 	{
-		scoreLabel.text = string.Empty + score.ToString();
+		scoreLabel.text = score.ToString();
 		lastCreated = Time.time;
 		speed = 2.5f;
 		Invoke("CreateObjects", 0.5f);

@@ -28,7 +28,7 @@ public class admob2 : MonoBehaviour
 		set
 		{
 			lives = value;
-			livesLabel.text = string.Empty + Live.ToString();
+			livesLabel.text = Live.ToString();
 			if (lives <= 0)
 			{
 				gameoverpanel.SetActive(true);
@@ -39,6 +39,6 @@ public class admob2 : MonoBehaviour
 
 	private void Start()
 	{
-		livesLabel.text = string.Empty + lives.ToString();
+		livesLabel.text = lives.ToString();
 	}
 }
