@@ -467,7 +467,7 @@ public class CreateObjectMakaroniDanKepitingLevel3bebas : MonoBehaviour
         Debug.Log("Logging a level up event.");
 
         // The event is sent without parameters, so it does not identify which level was reached.
-        Firebase.Analytics.FirebaseAnalytics.LogEvent(Firebase.Analytics.FirebaseAnalytics.EventLevelUp);
+        FirebaseAnalytics.LogEvent(FirebaseAnalytics.EventLevelUp);
     }
 
     public Text per100time, sec, min, hour, day;
